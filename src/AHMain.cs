@@ -450,7 +450,7 @@ namespace AstroHub {
 				serialPort.Dispose();
 				connected				= false;
 				btConnect.Text			= "Connect";
-				lbModel.Text			= "Unkown";
+				lbModel.Text			= "Unknown";
 				lbVersion.Text			= "Unknown";
 				btReverse.BackColor		= SystemColors.ControlDark;
 			} else {
@@ -555,7 +555,7 @@ namespace AstroHub {
 			serialPort.Close();
 			serialPort.Dispose();
 			btConnect.Text			= "Connect";
-			lbModel.Text			= "Unkown";
+			lbModel.Text			= "Unknown";
 			lbVersion.Text			= "Unknown";
 			btReverse.BackColor		= SystemColors.ControlDark;
 			hubModel				= 0x00;

@@ -1,0 +1,31 @@
+/*
+ * Stand-in for a serial line's modem lines on a pseudo-terminal, loaded with LD_PRELOAD.
+ * Mono's SerialPort sets DTR and RTS with TIOCMGET/TIOCMSET, which a pty refuses with ENOTTY;
+ * here such a call succeeds and does nothing, and TIOCMGET reports no lines.
+ */
+#define _GNU_SOURCE
+#include <dlfcn.h>
+#include <errno.h>
+#include <stdarg.h>
+#include <sys/ioctl.h>
+
+int ioctl(int fd, unsigned long request, ...) {
+	static int (*real_ioctl)(int, unsigned long, void *);
+	va_list args;
+	void *arg;
+	int result;
+
+	va_start(args, request);
+	arg = va_arg(args, void *);
+	va_end(args);
+	if (!real_ioctl)
+		real_ioctl = (int (*)(int, unsigned long, void *))dlsym(RTLD_NEXT, "ioctl");
+	result = real_ioctl(fd, request, arg);
+	if (result == -1 && errno == ENOTTY &&
+		(request == TIOCMGET || request == TIOCMSET || request == TIOCMBIS || request == TIOCMBIC)) {
+		if (request == TIOCMGET)
+			*(int *)arg = 0;
+		result = 0;
+	}
+	return result;
+}

@@ -633,10 +633,10 @@ namespace AstroHub {
 			lbVersion.Text		= (fwVersion / 10.0).ToString("0.0");
 
 			stride				= getStride();
-			// Stops the assignment below from echoing setStride to the hub. cbStride_ValueChanged
-			// re-arms the flag.
+			// Stops the assignment below from echoing setStride to the hub.
 			canUpdateStride		= false;
 			cbStride.Value		= stride;
+			canUpdateStride		= true;
 			pwrStart1			= getPwrStart(0x00);
 			pwrStart2			= getPwrStart(0x01);
 			pwrStart3			= getPwrStart(0x02);
@@ -1131,8 +1131,8 @@ namespace AstroHub {
 
 		void cbAct1_SelectedIndexChanged(object sender, EventArgs e) {
 			if (canUpdatePower) {
-				// The value sent is SelectedIndex + 5: index 3 is sent as 8.
-				sendCommand(fSetPwrMax, 0x02, 0x00, (byte)(cbAct1.SelectedIndex + 5));
+				// The value sent is tenths of an amp: index 3 (1.5 A) is sent as 15.
+				sendCommand(fSetPwrMax, 0x02, 0x00, (byte)(cbAct1.SelectedIndex * 5));
 			}
 			// Re-arms after a suppressed programmatic change so the next user pick is sent.
 			canUpdatePower			= true;
@@ -1140,14 +1140,14 @@ namespace AstroHub {
 
 		void cbAct2_SelectedIndexChanged(object sender, EventArgs e) {
 			if (canUpdatePower) {
-				sendCommand(fSetPwrMax, 0x02, 0x01, (byte)(cbAct2.SelectedIndex + 5));
+				sendCommand(fSetPwrMax, 0x02, 0x01, (byte)(cbAct2.SelectedIndex * 5));
 			}
 			canUpdatePower			= true;
 		}
 
 		void cbAct3_SelectedIndexChanged(object sender, EventArgs e) {
 			if (canUpdatePower) {
-				sendCommand(fSetPwrMax, 0x02, 0x02, (byte)(cbAct3.SelectedIndex + 5));
+				sendCommand(fSetPwrMax, 0x02, 0x02, (byte)(cbAct3.SelectedIndex * 5));
 			}
 			canUpdatePower			= true;
 		}

@@ -14,7 +14,7 @@ namespace AstroHub.Tests {
 	/// <summary>
 	/// The program against the hub stand-in, served in-process on a pseudo-terminal.
 	/// </summary>
-	public class HubTests : IDisposable {
+	public partial class HubTests : IDisposable {
 		internal readonly Hub hub		= new Hub();
 		internal readonly AHMain form;
 		readonly string path			= Path.Combine(Path.GetTempPath(), "astrohub-" + Guid.NewGuid().ToString("N"));

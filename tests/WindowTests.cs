@@ -28,10 +28,10 @@ namespace AstroHub.Tests {
 		}
 
 		/// <summary>
-		/// Raises a button's Click as a user's click does; btMount is hidden by the designer.
+		/// Raises a control's Click as a user's click does, also where the designer hides it.
 		/// </summary>
-		internal static void Click(Button button) {
-			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { System.EventArgs.Empty });
+		internal static void Click(Control control) {
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { System.EventArgs.Empty });
 		}
 
 		[Fact]

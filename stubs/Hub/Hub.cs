@@ -90,34 +90,32 @@ namespace AstroHub.Stubs {
 		}
 
 		void Serve(Stream input, Stream output) {
+			// The end of the connection ends a packet with EndOfStreamException, an IOException.
+			Func<int> next		= () => {
+				int v			= input.ReadByte();
+				if (v < 0) {
+					throw new EndOfStreamException();
+				}
+				return v;
+			};
 			try {
 				output.WriteByte(model);
 				output.Flush();
-				int b;
-				while ((b = input.ReadByte()) >= 0) {
-					if (b != fSTART) {
+				while (true) {
+					if (next() != fSTART) {
 						continue;
 					}
-					int command		= input.ReadByte();
-					int length		= input.ReadByte();
-					if (length < 0) {
-						return;
-					}
-					var values		= new byte[length];
+					int command		= next();
+					int length		= next();
+					// Room for two values, so a shorter packet reads the missing ones as 0.
+					var values		= new byte[Math.Max(length, 2)];
 					int sum			= fSTART + command + length;
 					for (int i = 0; i < length; i++) {
-						int v		= input.ReadByte();
-						if (v < 0) {
-							return;
-						}
-						values[i]	= (byte)v;
-						sum			+= v;
+						values[i]	= (byte)next();
+						sum			+= values[i];
 					}
-					int check		= input.ReadByte();
-					if (check < 0) {
-						return;
-					}
-					byte[] reply	= ((sum + check) & 0xff) != 0 ? new[] { fNAK } : Answer((byte)command, values);
+					sum				+= next();
+					byte[] reply	= (sum & 0xff) != 0 ? new[] { fNAK } : Answer((byte)command, values[0], values[1]);
 					output.Write(reply, 0, reply.Length);
 					output.Flush();
 				}
@@ -125,16 +123,10 @@ namespace AstroHub.Stubs {
 			}
 		}
 
-		byte Value(byte[] values, int i) {
-			return i < values.Length ? values[i] : (byte)0;
-		}
-
 		/// <summary>
 		/// The reply to one well-formed packet: fACK and a getter's data, or fUNK.
 		/// </summary>
-		public byte[] Answer(byte command, byte[] values) {
-			byte v1				= Value(values, 0);
-			byte v2				= Value(values, 1);
+		byte[] Answer(byte command, byte v1, byte v2) {
 			int port			= v1;
 			switch (command) {
 			case 0x21:	// fMove

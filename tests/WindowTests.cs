@@ -37,7 +37,7 @@ namespace AstroHub.Tests {
 		[Fact]
 		public void WindowOpens() {
 			using (var form = Open()) {
-				Assert.Equal("AstroHub " + Application.ProductVersion, form.Text);
+				Assert.Equal("AstroHub 1.0.0", form.Text);
 				form.Close();
 			}
 		}

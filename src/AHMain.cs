@@ -873,10 +873,14 @@ namespace AstroHub {
 				byte Msg;
 				isMoving = true;
 
-				// Waits on the UI thread until fReady arrives, discarding every other byte. Each
-				// ReadByte can wait up to ReadTimeout.
+				// Waits on the UI thread until fReady arrives, discarding every other byte. A move
+				// can outlast ReadTimeout, so a read that times out only goes on waiting.
 				do {
-					Msg = (byte)serialPort.ReadByte();
+					try {
+						Msg = (byte)serialPort.ReadByte();
+					} catch (TimeoutException) {
+						Msg = 0x00;
+					}
 				}
 				while (Msg != fReady);
 
@@ -986,10 +990,8 @@ namespace AstroHub {
 					// heater total.
 					return ((serialPort.ReadByte()) / 10.0).ToString("0.0");
 				}
-				// Without an ACK, one more byte is read and dropped, and the reply code itself is
-				// shown as text.
-				serialPort.ReadByte();
-				return result.ToString();
+				// Without an ACK no data byte follows.
+				return "ERR";
 			} else {
 				return "None";
 			}
@@ -1212,6 +1214,7 @@ namespace AstroHub {
 				catch {
 					setWidth(0);
 				}
+				rk.Close();
 			}
 			findPorts(cbSerial);
 			// The mount port list is filled only when the wide layout is active.

@@ -22,6 +22,12 @@ namespace AstroHub.Tests {
 			Find<Button>(form, "btPos0").PerformClick();
 			Assert.Equal(10000, hub.position);
 			Assert.Equal("10000", Find<Label>(form, "lbPosition").Text);
+			// 250 steps at 15 ms outlast the 3 s read timeout.
+			Find<NumericUpDown>(form, "cbStepms").Value	= 15;
+			Find<NumericUpDown>(form, "cbStride").Value	= 10;
+			Find<Button>(form, "btPos3").PerformClick();
+			Assert.Equal(10250, hub.position);
+			Assert.Equal("10250", Find<Label>(form, "lbPosition").Text);
 		}
 
 		[Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.IO.Ports;
@@ -115,6 +116,15 @@ namespace AstroHub.Tests {
 			Assert.Equal(Color.Red, Find<Button>(form, "btPwr1").BackColor);
 			Assert.Equal(Color.LimeGreen, Find<Button>(form, "btPwr3").BackColor);
 			Assert.Equal("12345", Find<Label>(form, "lbPosition").Text);
+			// A hub that stops answering shows its readings as failed; a short timeout keeps the
+			// scan brief.
+			var socat		= (Process)typeof(Hub).GetField("socat", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(hub);
+			((SerialPort)typeof(AHMain).GetField("serialPort", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).ReadTimeout	= 100;
+			Process.Start("kill", "-STOP " + socat.Id).WaitForExit();
+			Scan();
+			Process.Start("kill", "-CONT " + socat.Id).WaitForExit();
+			Assert.Equal("ERR", Find<Label>(form, "lbTemp").Text);
+			Assert.Equal("ERR", Find<Label>(form, "lbAct1").Text);
 		}
 	}
 }

@@ -118,6 +118,12 @@ namespace AstroHub.Stubs {
 					byte[] reply	= (sum & 0xff) != 0 ? new[] { fNAK } : Answer((byte)command, values[0], values[1]);
 					output.Write(reply, 0, reply.Length);
 					output.Flush();
+					if (command == 0x21 && reply[0] == fACK) {
+						// The focuser's move: fReady once its steps are made, stepms each.
+						Thread.Sleep(Math.Abs((short)(values[0] | (values[1] << 8))) * stepms);
+						output.WriteByte(fReady);
+						output.Flush();
+					}
 				}
 			} catch (IOException) {
 			}
@@ -131,7 +137,7 @@ namespace AstroHub.Stubs {
 			switch (command) {
 			case 0x21:	// fMove
 				position		+= (short)(v1 | (v2 << 8));
-				return new[] { fACK, fReady };
+				break;
 			case 0x23:	// fGetPos
 				return new[] { fACK, (byte)position, (byte)(position >> 8) };
 			case 0x25:	// fGetTemp

@@ -156,7 +156,7 @@ namespace AstroHub {
 			cbScan.SelectedItem		= 5;
 
 			// Current Contrls
-			for (int i = 0; i <= 40; i += 5) {
+			for (int i = 0; i <= maxAmps; i += 5) {
 				cbAct1.Items.Add((i/10.0).ToString("0.0"));
 				cbAct2.Items.Add((i/10.0).ToString("0.0"));
 				cbAct3.Items.Add((i/10.0).ToString("0.0"));

@@ -984,11 +984,10 @@ namespace AstroHub {
 			if ((hubModel == fModelAHL) ||
 				(hubModel == fModelAHP)) {
 				serialFlush();
-				int result = sendCommand(fGetAmps, 0x01, port, 0x00);
-				if (result == fACK) {
+				if (sendCommand(fGetAmps, 0x01, port, 0x00) == fACK) {
 					// The amps byte is tenths: 15 shows as "1.5". Port 3 is used for the dew
 					// heater total.
-					return ((serialPort.ReadByte()) / 10.0).ToString("0.0");
+					return (serialPort.ReadByte() / 10.0).ToString("0.0");
 				}
 				// Without an ACK no data byte follows.
 				return "ERR";
@@ -1163,7 +1162,7 @@ namespace AstroHub {
 		void cbCompSteps_ValueChanged(object sender, EventArgs e) {
 			if (canUpdateComp) {
 				// Suppressed once after updateValues assigns the value, then re-armed here.
-				setCompSteps((byte)(Decimal.ToInt16(cbCompSteps.Value) & 0xff));
+				setCompSteps(Decimal.ToInt16(cbCompSteps.Value));
 			}
 			canUpdateComp			= true;
 		}
@@ -1172,7 +1171,7 @@ namespace AstroHub {
 			// The local stride updates even when the send is suppressed.
 			stride					= Decimal.ToInt16(cbStride.Value);
 			if (canUpdateStride) {
-				setStride((byte)stride);
+				setStride(stride);
 			}
 			canUpdateStride			= true;
 		}

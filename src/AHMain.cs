@@ -580,7 +580,7 @@ namespace AstroHub {
 		/// first reply byte, or 0 when not connected or on any exception, including a read timeout.
 		/// </summary>
 		int sendCommand(byte command, byte length, byte val1, byte val2) {
-			byte returnValue		= 0x00;
+			byte checksum			= 0x00;
 			sendData[0x00]          = fSTART;
 			sendData[0x01]          = command;					// command
 			sendData[0x02]          = length;					// length
@@ -593,9 +593,9 @@ namespace AstroHub {
 			for (int i = 0; i < length+3; i++) {
 				// The byte arithmetic wraps, so all sent bytes including the checksum sum to 0 mod
 				// 256. Example: F0 35 00 gives checksum DB, since F0+35+00+DB = 0x200.
-				returnValue			-= sendData[i];
+				checksum			-= sendData[i];
 			}
-			sendData[length+3]      = returnValue;				//we send a checksum at the end of the packet
+			sendData[length+3]      = checksum;					//we send a checksum at the end of the packet
 			try {
 				if (connected) {
 					serialPort.Write(sendData, 0, length+4);		// Send it along 

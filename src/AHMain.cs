@@ -967,7 +967,6 @@ namespace AstroHub {
 		}
 
 		string getTempStr() {
-			short hi = 0;
 			serialFlush();
 			if (sendCommand(fGetTemp, 0x00, 0x00, 0x00) != fACK) {
 				return "ERR";
@@ -975,7 +974,7 @@ namespace AstroHub {
 			// The temperature is a signed 16-bit value in 1/16 °C. 400 shows as "25.0" and 0xFFF0
 			// as "-1.0".
 			var lowb = (short)serialPort.ReadByte();
-			hi = (short)serialPort.ReadByte();
+			var hi = (short)serialPort.ReadByte();
 			var raw = (short)(lowb + (hi << 8));
 			return (raw / 16.0).ToString("0.0");
 		}
